@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class DeathExplosion : MonoBehaviour
+{
+    //additional beyond the standard character deserves some force
+    public float DeathExplosionForce = 0.5f;
+    public float DeathExplosionRadius = 1f;
+    public Rigidbody ExplosionRigidbody;
+    public Vector3 LastCharPosition;
+
+    // Use this for initialization
+    void Start()
+    {
+        // Fires once on spawn, so the burst happens as soon as the remains appear.
+        Explode();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    public void Explode()
+    {
+        //if we have a rigidbody prepare to explode
+        if (ExplosionRigidbody != null)
+        {
+            // Explosion origin is the local position, so it matches world space only when this
+            // object has no parent. Upward modifier 2 lifts the push.
+            ExplosionRigidbody.AddExplosionForce(DeathExplosionForce, gameObject.transform.localPosition, DeathExplosionRadius, 2F);
+        }
+    }
+}
