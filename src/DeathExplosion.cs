@@ -26,9 +26,8 @@ public class DeathExplosion : MonoBehaviour
         //if we have a rigidbody prepare to explode
         if (ExplosionRigidbody != null)
         {
-            // Explosion origin is the local position, so it matches world space only when this
-            // object has no parent. Upward modifier 2 lifts the push.
-            ExplosionRigidbody.AddExplosionForce(DeathExplosionForce, gameObject.transform.localPosition, DeathExplosionRadius, 2F);
+            // Upward modifier 2 lifts the push.
+            ExplosionRigidbody.AddExplosionForce(DeathExplosionForce, gameObject.transform.position, DeathExplosionRadius, 2F);
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace Characters.Interfaces
+{
+    public interface ICanDie
+    {
+        void Die();
+    }
+}

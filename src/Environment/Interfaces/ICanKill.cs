@@ -1,0 +1,6 @@
+namespace Environment.Interfaces
+{
+    public interface ICanKill
+    {
+    }
+}
