@@ -1,4 +1,3 @@
-// The start: does the engine's part.
 using Characters;
 using Environment;
 using Systems;
@@ -13,6 +12,7 @@ public static class Scene
         Collider playerCollider = player.AddComponent<Collider>();
         player.AddComponent<Character>().GameSystem = game;
         Obstacle obstacle = new GameObject("Obstacle").AddComponent<Obstacle>();
+        obstacle.DoesDamage = true;
         GameObject remains = new GameObject("Remains");
         remains.transform.position = new Vector3 { x = 1, y = 2, z = 3 };
         Collider remainsCollider = remains.AddComponent<Collider>();

@@ -51,7 +51,7 @@ namespace Environment
                 Debug.Log("Player collision " + c.collider.name);
                 //What body part is hit?
                 Characters.Interfaces.ICanDie cd = (Characters.Interfaces.ICanDie)c.collider.GetComponent(typeof(Characters.Interfaces.ICanDie));
-                if (cd != null)
+                if (cd != null && DoesDamage)
                 {
                     cd.Die();
                 }
