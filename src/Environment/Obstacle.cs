@@ -24,7 +24,7 @@ namespace Environment
         {
             // Falls back to the collider on this object when none is assigned in the inspector.
             if (ObstacleCollider == null)
-                ObstacleCollider = GetComponent<UnityEngine.Collider>();
+                ObstacleCollider = GetComponent<Collider>();
         }
 
         void Awake()
